@@ -2414,7 +2414,7 @@ namespace RegexTest
                     richTextBoxInputSearchText.SelectionBackColor = SystemColors.Window;
                     richTextBoxInputSearchText.SelectionColor = SystemColors.WindowText;
                     richTextBoxInputSearchText.SelectionFont = new System.Drawing.Font(
-                        richTextBoxInputSearchText.SelectionFont, System.Drawing.FontStyle.Regular);
+                        richTextBoxInputSearchText.Font, System.Drawing.FontStyle.Regular);
                     richTextBoxInputSearchText.SelectionStart = selstart;
                     richTextBoxInputSearchText.SelectionLength = 0;
 
@@ -2522,7 +2522,7 @@ namespace RegexTest
             richTextBoxInputSearchText.SelectionStart = 0;
             richTextBoxInputSearchText.SelectionLength = richTextBoxInputSearchText.Text.Length;
             richTextBoxInputSearchText.SelectionFont = new System.Drawing.Font(
-                richTextBoxInputSearchText.SelectionFont, System.Drawing.FontStyle.Regular);
+                richTextBoxInputSearchText.Font, System.Drawing.FontStyle.Regular);
             richTextBoxInputSearchText.SelectionColor = SystemColors.WindowText;
             richTextBoxInputSearchText.SelectionBackColor = SystemColors.Window;
 
