@@ -1,7 +1,6 @@
 /*
  * About window: shows a program's name, version, build, build date and icon; OK closes it.
  */
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -41,13 +40,13 @@ namespace MSUtils.Forms
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(300, 24 + (lines.Length + 1) * lineHeight + 23);
+            // The text lines, one line's height of space, then the OK button.
+            this.ClientSize = new Size(300, 12 + (lines.Length + 1) * lineHeight + 35);
 
             PictureBox pictureBoxIcon = new PictureBox();
             pictureBoxIcon.Location = new Point(12, 12);
             pictureBoxIcon.Size = new Size(32, 32);
-            if (icon != null)
-                pictureBoxIcon.Image = icon.ToBitmap();
+            pictureBoxIcon.Image = icon.ToBitmap();
             this.Controls.Add(pictureBoxIcon);
 
             for (int i = 0; i < lines.Length; i++)
