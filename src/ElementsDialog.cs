@@ -59,7 +59,7 @@ namespace RegexTest {
             TreeNode treeNode24 = new TreeNode(@"^  -  Zeilenanfang");
             TreeNode treeNode25 = new TreeNode(@"$   -  Zeilenende");
             TreeNode treeNode26 = new TreeNode(@"\A  -  Beginn einer Zeichenkette");
-            TreeNode treeNode27 = new TreeNode(@"\e  -  Ende einer Zeichenkette");
+            TreeNode treeNode27 = new TreeNode(@"\z  -  Ende einer Zeichenkette");
             TreeNode treeNode28 = new TreeNode(@"Zeichen-, Zeilenbegrenzer", new TreeNode[] { treeNode24, treeNode25, treeNode26, treeNode27 });
             TreeNode treeNode29 = new TreeNode(@"^  -  Nicht");
             TreeNode treeNode30 = new TreeNode(@"|   -  Alternative");
@@ -181,8 +181,8 @@ namespace RegexTest {
             treeNode26.Tag = @"\A";
             treeNode26.Text = @"\A  -  Beginn einer Zeichenkette";
             treeNode27.Name = "Node30";
-            treeNode27.Tag = @"\e";
-            treeNode27.Text = @"\e  -  Ende einer Zeichenkette";
+            treeNode27.Tag = @"\z";
+            treeNode27.Text = @"\z  -  Ende einer Zeichenkette";
             treeNode28.Name = "Node3";
             treeNode28.Text = @"Zeichen-, Zeilenbegrenzer";
             treeNode29.Name = "Node4";

@@ -257,8 +257,8 @@ namespace RegexTest
         /// </summary>
         bool selectingHit = false;
         /// <summary>
-        /// Matches from the latest analysis; null until the first one runs. selectHit and every hit
-        /// navigation path read it.
+        /// Matches from the latest analysis; null while none has run or the latest one failed.
+        /// selectHit and every hit navigation path read it.
         /// </summary>
         MatchCollection mc;
 
@@ -1129,8 +1129,8 @@ namespace RegexTest
             // 
             this.eToolStripMenuItem.Name = "eToolStripMenuItem";
             this.eToolStripMenuItem.Size = new System.Drawing.Size(93, 22);
-            this.eToolStripMenuItem.Tag = "\\e";
-            this.eToolStripMenuItem.Text = "\\e";
+            this.eToolStripMenuItem.Tag = "\\z";
+            this.eToolStripMenuItem.Text = "\\z";
             // 
             // zeichengruppeToolStripMenuItem
             // 
@@ -2333,10 +2333,11 @@ namespace RegexTest
         /// </summary>
         private void analyzeInput()
         {
-            // Both result boxes are emptied first, so output from an earlier run never survives an
-            // error or no-match run.
+            // Both result boxes and mc are emptied first, so output and hits from an earlier run
+            // never survive an error or no-match run.
             richTextBoxResult.Text = string.Empty;
             richTextBoxGroups.Text = string.Empty;
+            mc = null;
 
             // The text is checked before the pattern, so when both are empty the message names the
             // text.
@@ -2423,8 +2424,8 @@ namespace RegexTest
             }
             catch (Exception)
             {
-                // Any exception from parsing or matching gives the yellow warning state; mc keeps
-                // whatever it held before.
+                // Any exception from parsing or matching gives the yellow warning state; mc stays
+                // empty, so hit navigation does nothing.
                 panelResult.BackColor = System.Drawing.Color.Yellow;
                 richTextBoxResult.Text = "Fehler: Die Suchmaske ist nicht korrekt.";
                 pictureBoxInfo.Image = global::RegexTest.Properties.Resources.img_WarningHS;
@@ -2714,6 +2715,7 @@ namespace RegexTest
                 p.BackColor = cd.Color;
                 selectCurrentHit();
             }
+            cd.Dispose();
         }
 
         /// <summary>
@@ -2742,7 +2744,7 @@ namespace RegexTest
         {
             bool aot = this.TopMost;
             this.TopMost = false;
-            new MSUtils.Forms.AboutDialog(
+            using (MSUtils.Forms.AboutDialog about = new MSUtils.Forms.AboutDialog(
                     Properties.Resources.ProgramName,
                     true,
                     "Über "+Properties.Resources.ProgramName,
@@ -2750,7 +2752,8 @@ namespace RegexTest
                     Properties.Resources.ProgramVersionBuild,
                     20,
                     this.Icon,
-                    Properties.Resources.buildDate).ShowDialog();
+                    Properties.Resources.buildDate))
+                about.ShowDialog();
             this.TopMost = aot;
         }
 
@@ -3299,7 +3302,7 @@ namespace RegexTest
                 if (this.WindowState == FormWindowState.Maximized)
                 {
                     mElementsDialog.Location = new Point(
-                        this.Width - mElementsDialog.Width,
+                        this.Left + this.Width - mElementsDialog.Width,
                         this.Top + 137);
                     mElementsDialog.TopMost = true;                    
                 }

@@ -30,6 +30,21 @@ namespace RegexTest.Tests
         }
 
         [Fact]
+        public void TheEndOfStringNodeAnchorsThePatternAtTheEndOfTheText()
+        {
+            MainForm form = Ui.Show();
+            Ui.Analyze(form, "ab", "ab ab");
+            Ui.Find<RichTextBox>(form, "richTextBoxRegExpr").SelectionStart = 2;
+            TreeView tree = Tree();
+
+            tree.SelectedNode = tree.Nodes[3].Nodes[3];
+            Ui.Raise(tree, "DoubleClick");
+
+            Assert.Equal("#1: Pos.: 3, Länge: 2, Text: 'ab'\n", Ui.Text(form, "richTextBoxResult"));
+            form.Close();
+        }
+
+        [Fact]
         public void CategoryNodesAndOtherKeysInsertNothing()
         {
             MainForm form = Ui.Show();

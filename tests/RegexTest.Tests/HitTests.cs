@@ -47,6 +47,19 @@ namespace RegexTest.Tests
         }
 
         [Fact]
+        public void AfterAPatternTurnsInvalidNavigationSelectsNothing()
+        {
+            MainForm form = Ui.Show();
+            Ui.Analyze(form, "a(b)", "ab ab");
+            Ui.Find<RichTextBox>(form, "richTextBoxRegExpr").Text = "a(b)(";
+
+            Ui.Find<Button>(form, "bSelNextHit").PerformClick();
+
+            Assert.Equal("", Ui.Text(form, "richTextBoxGroups"));
+            form.Close();
+        }
+
+        [Fact]
         public void HighlightingOffLeavesPlainTextAndDisablesTheHitControls()
         {
             MainForm form = Ui.Show();

@@ -21,6 +21,20 @@ namespace RegexTest.Tests
         }
 
         [Fact]
+        public void TheEndOfStringItemAnchorsThePatternAtTheEndOfTheText()
+        {
+            MainForm form = Ui.Show();
+            Ui.Analyze(form, "ab", "ab ab");
+            RichTextBox pattern = Ui.Find<RichTextBox>(form, "richTextBoxRegExpr");
+            pattern.SelectionStart = 2;
+
+            Ui.Menu(form, "eToolStripMenuItem", pattern.ContextMenuStrip).PerformClick();
+
+            Assert.Equal("#1: Pos.: 3, Länge: 2, Text: 'ab'\n", Ui.Text(form, "richTextBoxResult"));
+            form.Close();
+        }
+
+        [Fact]
         public void ExamplesInsertTheirPatternAndGroupsInsertNothing()
         {
             MainForm form = Ui.Show();
