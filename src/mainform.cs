@@ -2744,7 +2744,7 @@ namespace RegexTest
         {
             bool aot = this.TopMost;
             this.TopMost = false;
-            using (MSUtils.Forms.AboutDialog about = new MSUtils.Forms.AboutDialog(
+            MSUtils.Forms.AboutDialog about = new MSUtils.Forms.AboutDialog(
                     Properties.Resources.ProgramName,
                     true,
                     "Über "+Properties.Resources.ProgramName,
@@ -2752,8 +2752,9 @@ namespace RegexTest
                     Properties.Resources.ProgramVersionBuild,
                     20,
                     this.Icon,
-                    Properties.Resources.buildDate))
-                about.ShowDialog();
+                    Properties.Resources.buildDate);
+            about.ShowDialog();
+            about.Dispose();
             this.TopMost = aot;
         }
 
