@@ -2628,7 +2628,7 @@ namespace RegexTest
         /// Only changes Value; the resulting ValueChanged does the highlighting. When the first hit
         /// is already selected, nothing is redrawn.
         /// </summary>
-        private void selechtFirstHit()
+        private void selectFirstHit()
         {
             if (numericUpDownHitSelection.Value > numericUpDownHitSelection.Minimum)
             {
@@ -2924,7 +2924,7 @@ namespace RegexTest
         /// </summary>
         private void button1_Click(object sender, System.EventArgs e)
         {
-            selechtFirstHit();
+            selectFirstHit();
         }
 
         /// <summary>
@@ -2940,7 +2940,7 @@ namespace RegexTest
         /// </summary>
         private void erstenSelektierenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            selechtFirstHit();
+            selectFirstHit();
         }
 
         private void vorherigenSelektierenToolStripMenuItem_Click(object sender, EventArgs e)
