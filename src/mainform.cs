@@ -1723,7 +1723,7 @@ namespace RegexTest
             this.bSelLastHit.Tag = "selektiert den letzten Treffer (F8)";
             this.bSelLastHit.UseVisualStyleBackColor = true;
             this.bSelLastHit.MouseLeave += new System.EventHandler(this.bSelLastHit_MouseLeave);
-            this.bSelLastHit.Click += new System.EventHandler(this.button2_Click);
+            this.bSelLastHit.Click += new System.EventHandler(this.bSelLastHit_Click);
             this.bSelLastHit.Leave += new System.EventHandler(this.bSelLastHit_Leave);
             this.bSelLastHit.Enter += new System.EventHandler(this.bSelLastHit_Enter);
             this.bSelLastHit.MouseEnter += new System.EventHandler(this.bSelLastHit_MouseEnter);
@@ -1741,7 +1741,7 @@ namespace RegexTest
             this.bselFirstHit.Tag = "selektiert den ersten Treffer (F5)";
             this.bselFirstHit.UseVisualStyleBackColor = true;
             this.bselFirstHit.MouseLeave += new System.EventHandler(this.bselFirstHit_MouseLeave);
-            this.bselFirstHit.Click += new System.EventHandler(this.button1_Click);
+            this.bselFirstHit.Click += new System.EventHandler(this.bselFirstHit_Click);
             this.bselFirstHit.Leave += new System.EventHandler(this.bselFirstHit_Leave);
             this.bselFirstHit.Enter += new System.EventHandler(this.bselFirstHit_Enter);
             this.bselFirstHit.MouseEnter += new System.EventHandler(this.bselFirstHit_MouseEnter);
@@ -2919,18 +2919,12 @@ namespace RegexTest
             selectNextHit();
         }
 
-        /// <summary>
-        /// Wired to bselFirstHit.
-        /// </summary>
-        private void button1_Click(object sender, System.EventArgs e)
+        private void bselFirstHit_Click(object sender, System.EventArgs e)
         {
             selectFirstHit();
         }
 
-        /// <summary>
-        /// Wired to bSelLastHit.
-        /// </summary>
-        private void button2_Click(object sender, System.EventArgs e)
+        private void bSelLastHit_Click(object sender, System.EventArgs e)
         {
             selectLastHit();
         }
