@@ -101,7 +101,7 @@ namespace RegexTest
         private System.Windows.Forms.ToolStripMenuItem beginnEinerZeichenketteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem endeEinerZeichenketteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem eToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem zToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nichtToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem quantifiziererToolStripMenuItem;
@@ -368,7 +368,7 @@ namespace RegexTest
             this.beginnEinerZeichenketteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.endeEinerZeichenketteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.eToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.zToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zeichengruppeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.xToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.subexpressionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1119,18 +1119,18 @@ namespace RegexTest
             // endeEinerZeichenketteToolStripMenuItem
             // 
             this.endeEinerZeichenketteToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.eToolStripMenuItem});
+            this.zToolStripMenuItem});
             this.endeEinerZeichenketteToolStripMenuItem.Name = "endeEinerZeichenketteToolStripMenuItem";
             this.endeEinerZeichenketteToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.endeEinerZeichenketteToolStripMenuItem.Tag = "";
             this.endeEinerZeichenketteToolStripMenuItem.Text = "&Ende einer Zeichenkette";
             // 
-            // eToolStripMenuItem
+            // zToolStripMenuItem
             // 
-            this.eToolStripMenuItem.Name = "eToolStripMenuItem";
-            this.eToolStripMenuItem.Size = new System.Drawing.Size(93, 22);
-            this.eToolStripMenuItem.Tag = "\\z";
-            this.eToolStripMenuItem.Text = "\\z";
+            this.zToolStripMenuItem.Name = "zToolStripMenuItem";
+            this.zToolStripMenuItem.Size = new System.Drawing.Size(93, 22);
+            this.zToolStripMenuItem.Tag = "\\z";
+            this.zToolStripMenuItem.Text = "\\z";
             // 
             // zeichengruppeToolStripMenuItem
             // 

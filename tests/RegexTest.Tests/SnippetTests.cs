@@ -28,7 +28,7 @@ namespace RegexTest.Tests
             RichTextBox pattern = Ui.Find<RichTextBox>(form, "richTextBoxRegExpr");
             pattern.SelectionStart = 2;
 
-            Ui.Menu(form, "eToolStripMenuItem", pattern.ContextMenuStrip).PerformClick();
+            Ui.Menu(form, "zToolStripMenuItem", pattern.ContextMenuStrip).PerformClick();
 
             Assert.Equal("#1: Pos.: 3, Länge: 2, Text: 'ab'\n", Ui.Text(form, "richTextBoxResult"));
             form.Close();
