@@ -191,7 +191,7 @@ namespace RegexTest
         /// every selection.
         /// </summary>
         private RichTextBox richTextBoxGroups;
-        private PictureBox pictureBox1;
+        private PictureBox pictureBoxElementsDialog;
         private ToolStripMenuItem hTMLTagToolStripMenuItem;
         private ToolStripMenuItem aZAZ09b1ToolStripMenuItem;
         private ToolStripMenuItem iPAdresseToolStripMenuItem;
@@ -242,7 +242,7 @@ namespace RegexTest
         private ToolStripMenuItem httpswwwToolStripMenuItem1;
         /// <summary>
         /// Companion window docked beside the form. A new instance replaces it each time it is
-        /// opened again through pictureBox1.
+        /// opened again through pictureBoxElementsDialog.
         /// </summary>
         ElementsDialog mElementsDialog;
 
@@ -451,7 +451,7 @@ namespace RegexTest
             this.einenBugMeldenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.überDiesesProgrammToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.richTextBoxGroups = new System.Windows.Forms.RichTextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxElementsDialog = new System.Windows.Forms.PictureBox();
             this.contextMenuStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxInfo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAbout)).BeginInit();
@@ -461,7 +461,7 @@ namespace RegexTest
             this.groupBoxHits.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxResetOptions)).BeginInit();
             this.menuStrip.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxElementsDialog)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -2060,27 +2060,27 @@ namespace RegexTest
             this.richTextBoxGroups.TabStop = false;
             this.richTextBoxGroups.Text = "";
             // 
-            // pictureBox1
+            // pictureBoxElementsDialog
             // 
-            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Image = global::RegexTest.Properties.Resources.img_LegendHS;
-            this.pictureBox1.Location = new System.Drawing.Point(522, 5);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(17, 17);
-            this.pictureBox1.TabIndex = 28;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Tag = "Element-Dialog anzeigen / verbergen";
-            this.pictureBox1.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
-            this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.pictureBoxElementsDialog.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pictureBoxElementsDialog.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxElementsDialog.Image = global::RegexTest.Properties.Resources.img_LegendHS;
+            this.pictureBoxElementsDialog.Location = new System.Drawing.Point(522, 5);
+            this.pictureBoxElementsDialog.Name = "pictureBoxElementsDialog";
+            this.pictureBoxElementsDialog.Size = new System.Drawing.Size(17, 17);
+            this.pictureBoxElementsDialog.TabIndex = 28;
+            this.pictureBoxElementsDialog.TabStop = false;
+            this.pictureBoxElementsDialog.Tag = "Element-Dialog anzeigen / verbergen";
+            this.pictureBoxElementsDialog.MouseLeave += new System.EventHandler(this.pictureBoxElementsDialog_MouseLeave);
+            this.pictureBoxElementsDialog.Click += new System.EventHandler(this.pictureBoxElementsDialog_Click);
+            this.pictureBoxElementsDialog.MouseEnter += new System.EventHandler(this.pictureBoxElementsDialog_MouseEnter);
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(549, 648);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxElementsDialog);
             this.Controls.Add(this.richTextBoxGroups);
             this.Controls.Add(this.menuStrip);
             this.Controls.Add(this.pictureBoxResetOptions);
@@ -2122,7 +2122,7 @@ namespace RegexTest
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxResetOptions)).EndInit();
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxElementsDialog)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -3129,13 +3129,13 @@ namespace RegexTest
             this.labelHover.Text = ((Control)sender).Tag.ToString();
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e)
+        private void pictureBoxElementsDialog_MouseEnter(object sender, EventArgs e)
         {
             this.labelHover.Text = ((Control)sender).Tag.ToString();
         }
         
         //gemeinsame MouseLeave, Leave Methoden
-        private void pictureBox1_MouseLeave(object sender, EventArgs e)
+        private void pictureBoxElementsDialog_MouseLeave(object sender, EventArgs e)
         {
             // The MouseLeave and Leave handlers blank the hint.
             this.labelHover.Text = "";
@@ -3314,7 +3314,7 @@ namespace RegexTest
         /// Toggles the companion dialog: closes it when visible, otherwise creates, positions and
         /// shows a new one, since a closed dialog is not reused.
         /// </summary>
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBoxElementsDialog_Click(object sender, EventArgs e)
         {
             if (mElementsDialog != null && mElementsDialog.Visible == true)
             {

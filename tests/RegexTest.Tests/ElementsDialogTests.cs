@@ -65,7 +65,7 @@ namespace RegexTest.Tests
         public void TheLegendIconHidesAndShowsTheDialogDocked()
         {
             MainForm form = Ui.Show();
-            PictureBox legend = Ui.Find<PictureBox>(form, "pictureBox1");
+            PictureBox legend = Ui.Find<PictureBox>(form, "pictureBoxElementsDialog");
 
             Ui.Raise(legend, "Click");
             Assert.Null(Application.OpenForms["ElementsDialog"]);
