@@ -342,10 +342,8 @@ namespace RegexTest {
             // Category nodes carry a null or empty Tag, so selecting them inserts nothing.
             if (this.treeView1.SelectedNode == null || this.treeView1.SelectedNode.Tag == null)
                 return;
-            #pragma warning disable 253
             if (this.treeView1.SelectedNode.Tag.GetType() != typeof(String))
                 return;
-            #pragma warning restore 253
             String selected = (String)this.treeView1.SelectedNode.Tag;
             if (String.IsNullOrEmpty(selected))
                 return;
